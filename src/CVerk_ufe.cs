@@ -24,9 +24,9 @@ namespace ObjectDataSource
 			_verkäufe.Add(new CVerkauf { Verkäufer = "Siegbast", Produkt = "Opel", Preis = 6000, Datum = new DateTime(2008, 10, 18) });
 			_verkäufe.Add(new CVerkauf { Verkäufer = "Tobalt", Produkt = "Mercedes", Preis = 16000, Datum = new DateTime(2008, 10, 20) });
 			_verkäufe.Add(new CVerkauf { Verkäufer = "Siegbast", Produkt = "Opel", Preis = 2000, Datum = new DateTime(2008, 10, 28) });
-			_verkäufe.Add(new CVerkauf { Verkäufer = "Siegbast", Produkt = "BMW", Preis = 9000, Datum = new DateTime(2008, 11, 1) });
 			
 			// November sales start here.
+			_verkäufe.Add(new CVerkauf { Verkäufer = "Siegbast", Produkt = "BMW", Preis = 9000, Datum = new DateTime(2008, 11, 1) });
 			_verkäufe.Add(new CVerkauf { Verkäufer = "Maxhelm", Produkt = "BMW", Preis = 11000, Datum = new DateTime(2008, 11, 2) });
 			_verkäufe.Add(new CVerkauf { Verkäufer = "Tobalt", Produkt = "BMW", Preis = 18000, Datum = new DateTime(2008, 11, 9) });
 			_verkäufe.Add(new CVerkauf { Verkäufer = "Tobalt", Produkt = "Opel", Preis = 5000, Datum = new DateTime(2008, 11, 12) });
